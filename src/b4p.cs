@@ -162,11 +162,13 @@ namespace Dbasic
                 cPPC = "true";
                 // CodeBase starts with "file:\" on the desktop; stripping 6 characters leaves a
                 // plain directory path, and then cPPC is "false" unless the platform is WinCE.
+                // Under mono it starts with "file:/"; stripping 5 leaves the absolute path.
                 if (b4pdir.StartsWith("file:\\"))
                 {
                     b4pdir = b4pdir.Remove(0, 6);
                     if (System.Environment.OSVersion.Platform != PlatformID.WinCE) cPPC = "false";
                 }
+                else if (b4pdir.StartsWith("file:/")) b4pdir = b4pdir.Remove(0, 5);
                 // Order matters: controls must exist before _globals sets state and _app_start
                 // shows the intro.
                 initialize();
