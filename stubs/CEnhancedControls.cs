@@ -9,11 +9,11 @@ namespace Dbasic.EnhancedControls
     public class CEnhancedImage : PictureBox, IEnhancedControl
     {
         public string name = "";
-        private CEnhancedEvents events;
+        private b4p b4p;
 
         public CEnhancedImage(b4p b4p)
         {
-            events = new CEnhancedEvents(b4p);
+            this.b4p = b4p;
         }
 
         public string MyImageMode
@@ -28,18 +28,12 @@ namespace Dbasic.EnhancedControls
 
         public void AddEvents()
         {
-            events.AddEvents(name, "click");
+            CEnhancedObject.AddEvents(b4p, this, name, "click");
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
         {
-            events.Add(eventName, subName);
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            events.Raise(name, "click");
+            b4p.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
         }
     }
 
@@ -55,11 +49,11 @@ namespace Dbasic.EnhancedControls
     public class CEnhancedTextBox : TextBox, IEnhancedControl
     {
         public string name = "";
-        private CEnhancedEvents events;
+        private b4p b4p;
 
         public CEnhancedTextBox(b4p b4p)
         {
-            events = new CEnhancedEvents(b4p);
+            this.b4p = b4p;
         }
 
         public bool multiline
@@ -73,45 +67,33 @@ namespace Dbasic.EnhancedControls
 
         public void AddEvents()
         {
-            events.AddEvents(name, "click");
+            CEnhancedObject.AddEvents(b4p, this, name, "click");
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
         {
-            events.Add(eventName, subName);
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            events.Raise(name, "click");
+            b4p.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
         }
     }
 
     public class CEnhancedTimer : Timer, IEnhancedControl
     {
         public string name = "";
-        private CEnhancedEvents events;
+        private b4p b4p;
 
         public CEnhancedTimer(b4p b4p)
         {
-            events = new CEnhancedEvents(b4p);
+            this.b4p = b4p;
         }
 
         public void AddEvents()
         {
-            events.AddEvents(name, "tick");
+            CEnhancedObject.AddEvents(b4p, this, name, "tick");
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
         {
-            events.Add(eventName, subName);
-        }
-
-        protected override void OnTick(EventArgs e)
-        {
-            base.OnTick(e);
-            events.Raise(name, "tick");
+            b4p.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
         }
     }
 
@@ -119,12 +101,10 @@ namespace Dbasic.EnhancedControls
     {
         public string name = "";
         private b4p b4p;
-        private CEnhancedEvents events;
 
         public CEnhancedMenu(b4p b4p)
         {
             this.b4p = b4p;
-            events = new CEnhancedEvents(b4p);
         }
 
         // Puts the item in the form's main menu, made on first use; the client area keeps its size.
@@ -139,18 +119,12 @@ namespace Dbasic.EnhancedControls
 
         public void AddEvents()
         {
-            events.AddEvents(name, "click");
+            CEnhancedObject.AddEvents(b4p, this, name, "click");
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
         {
-            events.Add(eventName, subName);
-        }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            events.Raise(name, "click");
+            b4p.CEnhancedObject.AddRunTimeEvent(this, name, eventName, subName);
         }
     }
 }

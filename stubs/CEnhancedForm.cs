@@ -2,6 +2,7 @@
 // a 480 x 530 screen whose background is a picture that graphics and MyBitmap draw on.
 namespace Dbasic.EnhancedControls
 {
+    using System.Collections;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -10,13 +11,12 @@ namespace Dbasic.EnhancedControls
         public string name = "";
         public Graphics graphics;
         private b4p b4p;
-        private CEnhancedEvents events;
+        private Hashtable subs = new Hashtable();
         private Bitmap background = new Bitmap(480, 530);
 
         public CEnhancedForm(b4p b4p)
         {
             this.b4p = b4p;
-            events = new CEnhancedEvents(b4p);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             StartPosition = FormStartPosition.CenterScreen;
@@ -37,12 +37,13 @@ namespace Dbasic.EnhancedControls
 
         public void AddEvents()
         {
-            events.AddEvents(name, "show", "close");
+            foreach (string eventName in new string[] { "show", "close" })
+                if (b4p.htSubs.Contains(name + "_" + eventName)) subs[eventName] = name + "_" + eventName;
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
         {
-            events.Add(eventName, subName);
+            subs[eventName.ToLower()] = subName;
         }
 
         // Raises "<name>_show" every time, also when the form is already up.
@@ -53,12 +54,17 @@ namespace Dbasic.EnhancedControls
             Visible = true;
             BringToFront();
             Activate();
-            events.Raise(name, "show");
+            Raise("show");
         }
 
         public void close()
         {
             if (Visible) Close();
+        }
+
+        private void Raise(string eventName)
+        {
+            if (subs[eventName] != null) CEnhancedObject.Call(b4p, name, (string)subs[eventName]);
         }
 
         // Closing from the title bar or by close(): any form but the main one only hides and
@@ -72,10 +78,10 @@ namespace Dbasic.EnhancedControls
             {
                 e.Cancel = true;
                 Hide();
-                events.Raise(name, "close");
+                Raise("close");
                 return;
             }
-            events.Raise(name, "close");
+            Raise("close");
             b4p.CloseProgram();
         }
     }

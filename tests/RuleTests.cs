@@ -1,0 +1,90 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Dbasic;
+using Dbasic.EnhancedControls;
+using Xunit;
+using static Game;
+
+public class RuleTests
+{
+    // Each round draws a new question and ordering of its answers.
+    private static void Rounds(b4p game, Action round)
+    {
+        NewGame(game);
+        for (int i = 0; i < 100; i++)
+        {
+            Control<CEnhancedForm>(game, "_form2").show();
+            round();
+        }
+    }
+
+    [Fact]
+    public void ShufflingKeepsTheRightAnswerRight()
+    {
+        Play(game => Rounds(game, () =>
+        {
+            Click(game, RightButton(game));
+            Sub(game, "_timer4_tick");
+            Assert.StartsWith("Spravná odpověď!", Button(game, "_imagebutton13").Text);
+        }));
+    }
+
+    [Fact]
+    public void LifelinesFollowTheirTables()
+    {
+        Play(game => Rounds(game, () =>
+        {
+            CEnhancedForm question = Control<CEnhancedForm>(game, "_form2");
+            CEnhancedImageButton right = RightButton(game);
+            Sub(game, "_napoveda1_click");
+            Assert.True(right.Enabled);
+            Assert.Equal(2, Answers(game).Count(b => b.Text == "" && !b.Enabled));
+            question.show();
+            Sub(game, "_napovedatelefon_click");
+            Sub(game, "_teltimer_tick");
+            Assert.Equal(1, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.White.ToArgb()));
+            Assert.Equal(3, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.FromArgb(100, 100, 100).ToArgb()));
+            question.show();
+            Sub(game, "_napovedapublikum_click");
+            Assert.InRange(Answers(game).Sum(b => int.Parse(b.Text.Substring(b.Text.LastIndexOf(' ') + 1).TrimEnd('%'))), 4, 100);
+        }));
+    }
+
+    [Fact]
+    public void PrizeIsTheSafeLevelReached()
+    {
+        foreach (var level in new[] { Tuple.Create(3, "0"), Tuple.Create(5, "10000"), Tuple.Create(10, "320000") })
+        {
+            Play(game =>
+            {
+                NewGame(game);
+                for (int question = 0; question < level.Item1; question++) Answer(game, RightButton(game));
+                for (int second = 0; second < 60; second++) Sub(game, "_timer2_tick");
+                Assert.Equal("Vaše výhra " + level.Item2 + " Kč", Button(game, "_imagebutton29").Text);
+                Assert.False(Control<TextBox>(game, "_textbox2").Visible);
+            });
+        }
+    }
+
+    [Fact]
+    public void HiscoreNameIsUnknownWhenEmptyAndCutTo15()
+    {
+        Play(game =>
+        {
+            string hiscores = Path.Combine(game.b4pdir, "Hiscore.ami");
+            File.WriteAllText(hiscores, "");
+            Menu(game);
+            Sub(game, "_imagebutton3_click");
+            Control<TextBox>(game, "_textbox2").Text = "";
+            Sub(game, "_imagebutton34_click");
+            Control<TextBox>(game, "_textbox2").Text = "Bartoloměj Novotný";
+            Sub(game, "_imagebutton34_click");
+            string[] lines = File.ReadAllLines(hiscores);
+            Assert.StartsWith("neznámý dne ", lines[0]);
+            Assert.StartsWith("Bartoloměj Novo dne ", lines[1]);
+        });
+    }
+}
