@@ -2,7 +2,6 @@
 // (Dbasic.EnhancedControls) on Windows Forms.
 namespace Dbasic.EnhancedControls
 {
-    using System;
     using System.Drawing;
     using System.Windows.Forms;
 
