@@ -38,7 +38,7 @@ namespace Dbasic.EnhancedControls
         public void AddEvents()
         {
             foreach (string eventName in new string[] { "show", "close" })
-                if (b4p.htSubs.Contains(name + "_" + eventName)) subs[eventName] = name + "_" + eventName;
+                if (b4p.htSubs.Contains(name + "_" + eventName)) AddRunTimeEvent(eventName, name + "_" + eventName);
         }
 
         public void AddRunTimeEvent(string eventName, string subName)
