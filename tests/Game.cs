@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -50,7 +51,7 @@ static class Game
 
     public static CEnhancedImageButton Button(b4p game, string name)
     {
-        return (CEnhancedImageButton)game.htControls[name];
+        return Control<CEnhancedImageButton>(game, name);
     }
 
     public static CEnhancedImageButton[] Answers(b4p game)
@@ -58,18 +59,22 @@ static class Game
         return new[] { Button(game, "_imagebutton8"), Button(game, "_imagebutton9"), Button(game, "_imagebutton10"), Button(game, "_imagebutton11") };
     }
 
+    private static readonly string[] QuestionFiles = { "lehke.ami", "stredni.ami", "tezke.ami" };
+
     // The file that holds the question on screen, or null.
     public static string QuestionFile(b4p game)
     {
-        foreach (string file in new[] { "lehke.ami", "stredni.ami", "tezke.ami" })
-            if (RightAnswer(game, file) != null) return file;
-        return null;
+        return Array.Find(QuestionFiles, file => RightAnswer(game, file) != null);
     }
 
-    // The right answer to the question on screen, as the question file gives it.
-    public static string RightAnswer(b4p game, string file = null)
+    // The right answer to the question on screen, as its question file gives it.
+    public static string RightAnswer(b4p game)
     {
-        if (file == null) file = QuestionFile(game);
+        return QuestionFiles.Select(file => RightAnswer(game, file)).FirstOrDefault(answer => answer != null);
+    }
+
+    private static string RightAnswer(b4p game, string file)
+    {
         string[] lines = File.ReadAllLines(Path.Combine(game.b4pdir, file));
         string question = Control<CEnhancedLabel>(game, "_label1").Text;
         for (int i = 0; i + 6 < lines.Length; i += 7)
@@ -100,6 +105,12 @@ static class Game
     public static void Menu(b4p game)
     {
         for (int second = 0; second < 22; second++) Sub(game, "_introtimer_tick");
+    }
+
+    // Lets the 60-second clock run out.
+    public static void TimeOut(b4p game)
+    {
+        for (int second = 0; second < 60; second++) Sub(game, "_timer2_tick");
     }
 
     public static void NewGame(b4p game)

@@ -90,7 +90,7 @@ public class JobTests
         Play(game =>
         {
             NewGame(game);
-            for (int second = 0; second < 60; second++) Sub(game, "_timer2_tick");
+            TimeOut(game);
             Assert.Equal("0", Button(game, "_imagebutton12").Text);
             Assert.True(Control<Form>(game, "_milionarkonec").Visible);
             Assert.False(Control<Form>(game, "_form2").Visible);

@@ -62,7 +62,7 @@ public class RuleTests
             {
                 NewGame(game);
                 for (int question = 0; question < level.Item1; question++) Answer(game, RightButton(game));
-                for (int second = 0; second < 60; second++) Sub(game, "_timer2_tick");
+                TimeOut(game);
                 Assert.Equal("Vaše výhra " + level.Item2 + " Kč", Button(game, "_imagebutton29").Text);
                 Assert.False(Control<TextBox>(game, "_textbox2").Visible);
             });
