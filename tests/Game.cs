@@ -39,11 +39,6 @@ static class Game
         if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
     }
 
-    public static void Sub(b4p game, string name)
-    {
-        ((b4p.del0)game.htSubs[name])();
-    }
-
     public static T Control<T>(b4p game, string name)
     {
         return (T)game.htControls[name];
@@ -88,34 +83,55 @@ static class Game
         return Array.Find(Answers(game), b => b.Text == right);
     }
 
+    // Clicks a button or picture as the mouse does, through its own Click event; a menu bar item by PerformClick.
+    public static void Click(b4p game, string name)
+    {
+        object control = game.htControls[name];
+        if (control is MenuItem) ((MenuItem)control).PerformClick();
+        else Raise<Control>(control, "OnClick");
+    }
+
     public static void Click(b4p game, CEnhancedImageButton button)
     {
-        Sub(game, button.name + "_click");
+        Click(game, button.name);
+    }
+
+    // One second of a timer, through its own Tick event, without waiting for it.
+    public static void Tick(b4p game, string name)
+    {
+        Raise<System.Windows.Forms.Timer>(game.htControls[name], "OnTick");
+    }
+
+    // Calls the protected On<Event> method of a control, as Windows Forms does for a mouse click or a timer's second.
+    private static void Raise<T>(object control, string method)
+    {
+        MethodInfo info = typeof(T).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+        ((Action<EventArgs>)Delegate.CreateDelegate(typeof(Action<EventArgs>), control, info))(EventArgs.Empty);
     }
 
     // Answers the question on screen and waits out the suspense and the prize ladder.
     public static void Answer(b4p game, CEnhancedImageButton button)
     {
         Click(game, button);
-        Sub(game, "_timer4_tick");
-        Sub(game, "_timer3_tick");
+        Tick(game, "_timer4");
+        Tick(game, "_timer3");
     }
 
     // Runs the intro out to the menu.
     public static void Menu(b4p game)
     {
-        for (int second = 0; second < 22; second++) Sub(game, "_introtimer_tick");
+        for (int second = 0; second < 22; second++) Tick(game, "_introtimer");
     }
 
     // Lets the 60-second clock run out.
     public static void TimeOut(b4p game)
     {
-        for (int second = 0; second < 60; second++) Sub(game, "_timer2_tick");
+        for (int second = 0; second < 60; second++) Tick(game, "_timer2");
     }
 
     public static void NewGame(b4p game)
     {
         Menu(game);
-        Sub(game, "_imagebutton1_click");
+        Click(game, "_imagebutton1");
     }
 }

@@ -15,17 +15,17 @@ public class JobTests
         Play(game =>
         {
             Assert.True(Control<Form>(game, "_intro").Visible);
-            Sub(game, "_introtimer_tick");
-            Sub(game, "_introtimer_tick");
-            Sub(game, "_introtimer_tick");
+            Tick(game, "_introtimer");
+            Tick(game, "_introtimer");
+            Tick(game, "_introtimer");
             Assert.Equal("Windows Mobile Downloads", Button(game, "_itext").Text);
             Assert.False(Control<Form>(game, "_form1").Visible);
-            for (int second = 3; second < 22; second++) Sub(game, "_introtimer_tick");
+            for (int second = 3; second < 22; second++) Tick(game, "_introtimer");
             CEnhancedForm menu = Control<CEnhancedForm>(game, "_form1");
             Assert.True(menu.Visible);
             Assert.Equal(new[] { "Nová hra", "Hiscores", "Konec" }, new[] { "_imagebutton1", "_imagebutton3", "_imagebutton4" }.Select(n => Button(game, n).Text));
             Assert.Equal(new[] { "Konec", "O Aplikaci" }, menu.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text));
-            Sub(game, "_timer1_tick");
+            Tick(game, "_timer1");
             Assert.EndsWith(DateTime.Now.ToString("MM/dd/yyyy"), Button(game, "_imagebutton6").Text);
         });
     }
@@ -41,7 +41,7 @@ public class JobTests
             Assert.Equal(4, Answers(game).Select(b => b.Text).Distinct().Count());
             Assert.NotNull(RightButton(game));
             Assert.True(Control<Timer>(game, "_timer2").Enabled);
-            Sub(game, "_timer2_tick");
+            Tick(game, "_timer2");
             Assert.Equal("59", Button(game, "_imagebutton12").Text);
         });
     }
@@ -57,10 +57,10 @@ public class JobTests
             Click(game, right);
             Assert.True(Control<Form>(game, "_napinani").Visible);
             Assert.Equal(right.Text, Button(game, "_imagebutton30").Text);
-            Sub(game, "_timer4_tick");
+            Tick(game, "_timer4");
             Assert.True(Control<Form>(game, "_milionar").Visible);
             Assert.Equal("Spravná odpověď!\n\rZískáváte 1000 Kč", Button(game, "_imagebutton13").Text);
-            Sub(game, "_timer3_tick");
+            Tick(game, "_timer3");
             Assert.False(Control<Form>(game, "_milionar").Visible);
             Assert.NotEqual(question, Control<Label>(game, "_label1").Text);
             Assert.Equal("lehke.ami", QuestionFile(game));
@@ -75,9 +75,9 @@ public class JobTests
             NewGame(game);
             string right = RightAnswer(game);
             Click(game, Answers(game).First(b => b.Text != right));
-            Sub(game, "_timer4_tick");
+            Tick(game, "_timer4");
             Assert.Equal("Toto je špatná odpověd....\n\rSpravně bylo: " + right + "...", Button(game, "_imagebutton13").Text);
-            Sub(game, "_timer3_tick");
+            Tick(game, "_timer3");
             Assert.True(Control<Form>(game, "_milionarkonec").Visible);
             Assert.False(Control<Form>(game, "_form2").Visible);
             Assert.Equal("Vaše výhra 0 Kč", Button(game, "_imagebutton29").Text);
@@ -106,7 +106,7 @@ public class JobTests
             NewGame(game);
             CEnhancedImageButton right = RightButton(game);
             string rightText = right.Text;
-            Sub(game, "_napoveda1_click");
+            Click(game, "_napoveda1");
             Assert.Equal(rightText, right.Text);
             Assert.True(right.Enabled);
             CEnhancedImageButton[] emptied = Answers(game).Where(b => b.Text == "").ToArray();
@@ -122,12 +122,12 @@ public class JobTests
         Play(game =>
         {
             NewGame(game);
-            Sub(game, "_napovedatelefon_click");
+            Click(game, "_napovedatelefon");
             Assert.True(Control<Timer>(game, "_teleftimer").Enabled);
             Assert.False(Control<Timer>(game, "_timer2").Enabled);
-            Sub(game, "_teleftimer_tick");
+            Tick(game, "_teleftimer");
             Assert.Equal(3, Answers(game).Count(b => b.Visible));
-            Sub(game, "_teltimer_tick");
+            Tick(game, "_teltimer");
             Assert.All(Answers(game), b => Assert.True(b.Visible));
             Assert.Equal(1, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.White.ToArgb()));
             Assert.Equal(3, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.FromArgb(100, 100, 100).ToArgb()));
@@ -143,7 +143,7 @@ public class JobTests
         {
             NewGame(game);
             string[] before = Answers(game).Select(b => b.Text).ToArray();
-            Sub(game, "_napovedapublikum_click");
+            Click(game, "_napovedapublikum");
             int sum = 0;
             for (int i = 0; i < 4; i++)
             {
@@ -175,7 +175,7 @@ public class JobTests
             CEnhancedTextBox name = Control<CEnhancedTextBox>(game, "_textbox2");
             Assert.True(name.Visible);
             name.Text = "Eva";
-            Sub(game, "_imagebutton34_click");
+            Click(game, "_imagebutton34");
             string line = File.ReadAllLines(hiscores).Single();
             Assert.Equal("Eva dne " + DateTime.Now.ToString("MM/dd/yyyy"), line.Substring(0, line.Length - 6));
             Assert.Contains(line, Control<TextBox>(game, "_textbox1").Text);
@@ -190,11 +190,11 @@ public class JobTests
         {
             File.WriteAllText(Path.Combine(game.b4pdir, "Hiscore.ami"), "Petr dne 01/02/2026 10:00\r\n");
             Menu(game);
-            Sub(game, "_imagebutton3_click");
+            Click(game, "_imagebutton3");
             Assert.True(Control<Form>(game, "_milionarkonec").Visible);
             Assert.Equal("\r\nPetr dne 01/02/2026 10:00\r\n", Control<TextBox>(game, "_textbox1").Text);
             Assert.False(Control<TextBox>(game, "_textbox2").Visible);
-            Sub(game, "_imagebutton31_click");
+            Click(game, "_imagebutton31");
             Assert.False(Control<Form>(game, "_milionarkonec").Visible);
             Assert.True(Control<Form>(game, "_form1").Visible);
             Assert.True(Control<Timer>(game, "_timer1").Enabled);
@@ -207,7 +207,7 @@ public class JobTests
         Play(game =>
         {
             Menu(game);
-            Sub(game, "_mnuabout_click");
+            Click(game, "_mnuabout");
             Form about = Control<Form>(game, "_form7");
             Assert.True(about.Visible);
             Assert.Contains("(C)2009 Martin Evletro", Control<Label>(game, "_label2").Text);
@@ -227,7 +227,7 @@ public class JobTests
         {
             Menu(game);
             menu = Control<Form>(game, "_form1");
-            Sub(game, "_imagebutton4_click");
+            Click(game, "_imagebutton4");
             Assert.True(game.quitFlag);
             Assert.Empty(game.htControls);
         });

@@ -27,7 +27,7 @@ public class RuleTests
         Play(game => Rounds(game, () =>
         {
             Click(game, RightButton(game));
-            Sub(game, "_timer4_tick");
+            Tick(game, "_timer4");
             Assert.StartsWith("Spravná odpověď!", Button(game, "_imagebutton13").Text);
         }));
     }
@@ -39,16 +39,16 @@ public class RuleTests
         {
             CEnhancedForm question = Control<CEnhancedForm>(game, "_form2");
             CEnhancedImageButton right = RightButton(game);
-            Sub(game, "_napoveda1_click");
+            Click(game, "_napoveda1");
             Assert.True(right.Enabled);
             Assert.Equal(2, Answers(game).Count(b => b.Text == "" && !b.Enabled));
             question.show();
-            Sub(game, "_napovedatelefon_click");
-            Sub(game, "_teltimer_tick");
+            Click(game, "_napovedatelefon");
+            Tick(game, "_teltimer");
             Assert.Equal(1, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.White.ToArgb()));
             Assert.Equal(3, Answers(game).Count(b => b.ForeColor.ToArgb() == Color.FromArgb(100, 100, 100).ToArgb()));
             question.show();
-            Sub(game, "_napovedapublikum_click");
+            Click(game, "_napovedapublikum");
             Assert.InRange(Answers(game).Sum(b => int.Parse(b.Text.Substring(b.Text.LastIndexOf(' ') + 1).TrimEnd('%'))), 4, 100);
         }));
     }
@@ -77,11 +77,11 @@ public class RuleTests
             string hiscores = Path.Combine(game.b4pdir, "Hiscore.ami");
             File.WriteAllText(hiscores, "");
             Menu(game);
-            Sub(game, "_imagebutton3_click");
+            Click(game, "_imagebutton3");
             Control<TextBox>(game, "_textbox2").Text = "";
-            Sub(game, "_imagebutton34_click");
+            Click(game, "_imagebutton34");
             Control<TextBox>(game, "_textbox2").Text = "Bartoloměj Novotný";
-            Sub(game, "_imagebutton34_click");
+            Click(game, "_imagebutton34");
             string[] lines = File.ReadAllLines(hiscores);
             Assert.StartsWith("neznámý dne ", lines[0]);
             Assert.StartsWith("Bartoloměj Novo dne ", lines[1]);
