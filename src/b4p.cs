@@ -1026,10 +1026,14 @@ namespace Dbasic
             {
                 _timer3.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 var_cas = "60";
+                // Position counts right answers; _form2_show uses it to pick the difficulty file
+                // and question slot, and _milionarkonec_show the prize, so a wrong answer keeps it.
+                if (CompareEqual(var_vyhra, "1"))
+                {
+                    var_pozice = ((var_pozice == "" ? 0 : System.Double.Parse(var_pozice, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                }
+
                 var_vyhra = "0";
-                // Position counts answered questions; _form2_show uses it to pick the difficulty
-                // file and question slot.
-                var_pozice = ((var_pozice == "" ? 0 : System.Double.Parse(var_pozice, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
                 _form2.show();
                 return "";
             }
@@ -1790,30 +1794,30 @@ namespace Dbasic
                 _imagebutton34.Visible = System.Boolean.Parse("false".ToLower(cul));
                 _textbox2.Visible = System.Boolean.Parse("false".ToLower(cul));
                 prize = "0";
-                // Prize is the safe level reached: below 4 nothing, from 4 the 10 000 rung, from 9
-                // the 320 000 rung, 15 the full million.
+                // Prize is the safe level reached: below 5 right answers nothing, from 5 the 10 000
+                // rung, from 10 the 320 000 rung, 15 the top rung of 10 000 000.
                 switch (var_pozice)
                 {
                     case "0":
                     case "1":
                     case "2":
                     case "3":
+                    case "4":
                     {
                         prize = "0";
                         break;
                     }
 
-                    case "4":
                     case "5":
                     case "6":
                     case "7":
                     case "8":
+                    case "9":
                     {
                         prize = "10000";
                         break;
                     }
 
-                    case "9":
                     case "10":
                     case "11":
                     case "12":
@@ -1826,7 +1830,7 @@ namespace Dbasic
 
                     case "15":
                     {
-                        prize = "1000000";
+                        prize = "10000000";
                         break;
                     }
                 }
@@ -1908,14 +1912,13 @@ namespace Dbasic
                 {
                     _milionarkonec.show();
                 }
-
-                if (CompareEqual(var_pozice, "14"))
+                else if (CompareEqual(var_pozice, "14"))
                 {
                     _milionarkonec.show();
                 }
 
-                // Closing _milionar runs _milionar_close, which advances var_pozice and opens the
-                // next question; that also runs after the end screen is shown.
+                // Closing _milionar runs _milionar_close, which advances var_pozice after a right
+                // answer and opens the next question; that also runs after the end screen is shown.
                 _milionar.close();
                 return "";
             }

@@ -171,7 +171,7 @@ public class JobTests
                 Answer(game, RightButton(game));
             }
             Assert.True(Control<Form>(game, "_milionarkonec").Visible);
-            Assert.Equal("Vaše výhra 1000000 Kč", Button(game, "_imagebutton29").Text);
+            Assert.Equal("Vaše výhra 10000000 Kč", Button(game, "_imagebutton29").Text);
             CEnhancedTextBox name = Control<CEnhancedTextBox>(game, "_textbox2");
             Assert.True(name.Visible);
             name.Text = "Eva";

@@ -56,16 +56,20 @@ public class RuleTests
     [Fact]
     public void PrizeIsTheSafeLevelReached()
     {
-        foreach (var level in new[] { Tuple.Create(3, "0"), Tuple.Create(5, "10000"), Tuple.Create(10, "320000") })
+        foreach (var level in new[] { Tuple.Create(4, "0"), Tuple.Create(5, "10000"), Tuple.Create(9, "10000"), Tuple.Create(10, "320000"), Tuple.Create(14, "320000") })
         {
-            Play(game =>
+            foreach (bool wrongAnswer in new[] { false, true })
             {
-                NewGame(game);
-                for (int question = 0; question < level.Item1; question++) Answer(game, RightButton(game));
-                TimeOut(game);
-                Assert.Equal("Vaše výhra " + level.Item2 + " Kč", Button(game, "_imagebutton29").Text);
-                Assert.False(Control<TextBox>(game, "_textbox2").Visible);
-            });
+                Play(game =>
+                {
+                    NewGame(game);
+                    for (int question = 0; question < level.Item1; question++) Answer(game, RightButton(game));
+                    if (wrongAnswer) Answer(game, Answers(game).First(b => b != RightButton(game)));
+                    else TimeOut(game);
+                    Assert.Equal("Vaše výhra " + level.Item2 + " Kč", Button(game, "_imagebutton29").Text);
+                    Assert.False(Control<TextBox>(game, "_textbox2").Visible);
+                });
+            }
         }
     }
 
