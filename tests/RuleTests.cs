@@ -64,7 +64,7 @@ public class RuleTests
                 {
                     NewGame(game);
                     for (int question = 0; question < level.Item1; question++) Answer(game, RightButton(game));
-                    if (wrongAnswer) Answer(game, Answers(game).First(b => b != RightButton(game)));
+                    if (wrongAnswer) Answer(game, Answers(game).Except(new[] { RightButton(game) }).First());
                     else TimeOut(game);
                     Assert.Equal("Vaše výhra " + level.Item2 + " Kč", Button(game, "_imagebutton29").Text);
                     Assert.False(Control<TextBox>(game, "_textbox2").Visible);
