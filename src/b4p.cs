@@ -591,30 +591,30 @@ namespace Dbasic
                             {
                                 // Greying the other three buttons is how the friend's pick is
                                 // shown.
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton10.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton10.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "b":
                             {
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton10.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton10.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "c":
                             {
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "d":
                             {
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton10.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton10.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                         }
@@ -631,30 +631,30 @@ namespace Dbasic
                         {
                             case "a":
                             {
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton10.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton10.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "b":
                             {
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "c":
                             {
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton10.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton10.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                             case "d":
                             {
-                                _imagebutton9.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton8.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
-                                _imagebutton11.ForeColor = Color.FromArgb((int)(int)100, (int)(int)100, (int)(int)100);
+                                _imagebutton9.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton8.ForeColor = Color.FromArgb(100, 100, 100);
+                                _imagebutton11.ForeColor = Color.FromArgb(100, 100, 100);
                                 break;
                             }
                         }
@@ -1452,10 +1452,10 @@ namespace Dbasic
                 _imagebutton9.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 _imagebutton10.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 _imagebutton11.Enabled = System.Boolean.Parse("true".ToLower(cul));
-                _imagebutton8.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                _imagebutton9.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                _imagebutton10.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                _imagebutton11.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                _imagebutton8.ForeColor = Color.FromArgb(255, 255, 255);
+                _imagebutton9.ForeColor = Color.FromArgb(255, 255, 255);
+                _imagebutton10.ForeColor = Color.FromArgb(255, 255, 255);
+                _imagebutton11.ForeColor = Color.FromArgb(255, 255, 255);
                 switch (var_pozice)
                 {
                     case "0":
@@ -1980,21 +1980,21 @@ namespace Dbasic
                 // decides what follows.
                 _timer3.Interval = (int)((var_delay == "" ? 0 : System.Double.Parse(var_delay, (System.IFormatProvider)cul)) * 5000);
                 _timer3.Enabled = System.Boolean.Parse("true".ToLower(cul));
-                _imagebutton14.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton15.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton16.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton17.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton18.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton19.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton20.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton21.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton22.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton23.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton24.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton25.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton26.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton27.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
-                _imagebutton28.ForeColor = Color.FromArgb((int)(int)0, (int)(int)0, (int)(int)0);
+                _imagebutton14.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton15.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton16.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton17.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton18.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton19.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton20.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton21.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton22.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton23.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton24.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton25.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton26.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton27.ForeColor = Color.FromArgb(0, 0, 0);
+                _imagebutton28.ForeColor = Color.FromArgb(0, 0, 0);
                 // var_kc and the highlighted rung follow var_pozice before it is incremented in
                 // _milionar_close; rungs 10 000 and 320 000 are shown in yellow once reached, as
                 // the levels kept on a loss.
@@ -2003,113 +2003,113 @@ namespace Dbasic
                     case "0":
                     {
                         var_kc = "1000";
-                        _imagebutton14.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton14.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "1":
                     {
                         var_kc = "2000";
-                        _imagebutton15.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton15.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "2":
                     {
                         var_kc = "3000";
-                        _imagebutton16.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton16.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "3":
                     {
                         var_kc = "5000";
-                        _imagebutton17.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton17.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "4":
                     {
                         var_kc = "10000";
-                        _imagebutton18.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton18.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "5":
                     {
                         var_kc = "20000";
-                        _imagebutton19.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                        _imagebutton18.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton19.ForeColor = Color.FromArgb(255, 255, 255);
+                        _imagebutton18.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "6":
                     {
                         var_kc = "40000";
-                        _imagebutton20.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                        _imagebutton18.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton20.ForeColor = Color.FromArgb(255, 255, 255);
+                        _imagebutton18.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "7":
                     {
                         var_kc = "80000";
-                        _imagebutton21.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                        _imagebutton18.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton21.ForeColor = Color.FromArgb(255, 255, 255);
+                        _imagebutton18.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "8":
                     {
                         var_kc = "160000";
-                        _imagebutton22.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
-                        _imagebutton18.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton22.ForeColor = Color.FromArgb(255, 255, 255);
+                        _imagebutton18.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "9":
                     {
                         var_kc = "320000";
-                        _imagebutton23.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton23.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
 
                     case "10":
                     {
                         var_kc = "640000";
-                        _imagebutton23.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
-                        _imagebutton24.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton23.ForeColor = Color.FromArgb(255, 255, 0);
+                        _imagebutton24.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "11":
                     {
                         var_kc = "1250000";
-                        _imagebutton23.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
-                        _imagebutton25.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton23.ForeColor = Color.FromArgb(255, 255, 0);
+                        _imagebutton25.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "12":
                     {
                         var_kc = "2500000";
-                        _imagebutton23.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
-                        _imagebutton26.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton23.ForeColor = Color.FromArgb(255, 255, 0);
+                        _imagebutton26.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "13":
                     {
                         var_kc = "5000000";
-                        _imagebutton23.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
-                        _imagebutton27.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)255);
+                        _imagebutton23.ForeColor = Color.FromArgb(255, 255, 0);
+                        _imagebutton27.ForeColor = Color.FromArgb(255, 255, 255);
                         break;
                     }
 
                     case "14":
                     {
                         var_kc = "10000000";
-                        _imagebutton28.ForeColor = Color.FromArgb((int)(int)255, (int)(int)255, (int)(int)0);
+                        _imagebutton28.ForeColor = Color.FromArgb(255, 255, 0);
                         break;
                     }
                 }
@@ -2430,7 +2430,7 @@ namespace Dbasic
             _intro = new CEnhancedForm(this);
             _intro.name = "_intro";
             _intro.Text = "Brisabex";
-            _intro.BackColor = Color.FromArgb((int)(int)-16777216);
+            _intro.BackColor = Color.FromArgb(-16777216);
             _intro.graphics.FillRectangle(new SolidBrush(_intro.BackColor), 0, 0, _intro.Width, _intro.Height);
             _intro.AddEvents();
             htControls.Add("_intro",_intro);
@@ -2441,8 +2441,8 @@ namespace Dbasic
             _itext.Width = 460;
             _itext.Height = 100;
             _itext.Text = "";
-            _itext.BackColor = Color.FromArgb((int)(int)-16777216);
-            _itext.ForeColor = Color.FromArgb((int)(int)-1);
+            _itext.BackColor = Color.FromArgb(-16777216);
+            _itext.ForeColor = Color.FromArgb(-1);
             _itext.imageMode = "cCenterImage";
             _itext.Transparent = false;
             _itext.Enabled = true;
@@ -2463,7 +2463,7 @@ namespace Dbasic
             _image1.Top = 15;
             _image1.Width = 460;
             _image1.Height = 310;
-            _image1.BackColor = Color.FromArgb((int)(int)-16777216);
+            _image1.BackColor = Color.FromArgb(-16777216);
             _image1.Enabled = true;
             _image1.Visible = true;
             _image1.MyImageMode = "cStretchImage";
@@ -2474,7 +2474,7 @@ namespace Dbasic
             _napinani = new CEnhancedForm(this);
             _napinani.name = "_napinani";
             _napinani.Text = "Milionář";
-            _napinani.BackColor = Color.FromArgb((int)(int)-2302756);
+            _napinani.BackColor = Color.FromArgb(-2302756);
             _napinani.graphics.FillRectangle(new SolidBrush(_napinani.BackColor), 0, 0, _napinani.Width, _napinani.Height);
             _napinani.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
             _napinani.AddEvents();
@@ -2492,8 +2492,8 @@ namespace Dbasic
             _imagebutton30.Width = 480;
             _imagebutton30.Height = 135;
             _imagebutton30.Text = "ImageButton30";
-            _imagebutton30.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton30.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton30.BackColor = Color.FromArgb(-2830136);
+            _imagebutton30.ForeColor = Color.FromArgb(-256);
             _imagebutton30.imageMode = "cStretchImage";
             _imagebutton30.Transparent = false;
             _imagebutton30.Enabled = true;
@@ -2506,7 +2506,7 @@ namespace Dbasic
             _milionarkonec = new CEnhancedForm(this);
             _milionarkonec.name = "_milionarkonec";
             _milionarkonec.Text = "Milionar";
-            _milionarkonec.BackColor = Color.FromArgb((int)(int)-2302756);
+            _milionarkonec.BackColor = Color.FromArgb(-2302756);
             _milionarkonec.graphics.FillRectangle(new SolidBrush(_milionarkonec.BackColor), 0, 0, _milionarkonec.Width, _milionarkonec.Height);
             _milionarkonec.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
             _milionarkonec.AddEvents();
@@ -2524,8 +2524,8 @@ namespace Dbasic
             _imagebutton34.Width = 155;
             _imagebutton34.Height = 40;
             _imagebutton34.Text = "Ulož";
-            _imagebutton34.BackColor = Color.FromArgb((int)(int)-32704);
-            _imagebutton34.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton34.BackColor = Color.FromArgb(-32704);
+            _imagebutton34.ForeColor = Color.FromArgb(-16777216);
             _imagebutton34.imageMode = "cCenterImage";
             _imagebutton34.Transparent = false;
             _imagebutton34.Enabled = true;
@@ -2541,8 +2541,8 @@ namespace Dbasic
             _imagebutton33.Width = 295;
             _imagebutton33.Height = 40;
             _imagebutton33.Text = "Zadej své jméno:";
-            _imagebutton33.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton33.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton33.BackColor = Color.FromArgb(-2830136);
+            _imagebutton33.ForeColor = Color.FromArgb(-256);
             _imagebutton33.imageMode = "cCenterImage";
             _imagebutton33.Transparent = true;
             _imagebutton33.Enabled = true;
@@ -2558,8 +2558,8 @@ namespace Dbasic
             _textbox2.Width = 300;
             _textbox2.Height = 40;
             _textbox2.Text = "";
-            _textbox2.BackColor = Color.FromArgb((int)(int)-256);
-            _textbox2.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _textbox2.BackColor = Color.FromArgb(-256);
+            _textbox2.ForeColor = Color.FromArgb(-16777216);
             _textbox2.Enabled = true;
             _textbox2.Visible = false;
             _textbox2.Font = new System.Drawing.Font(_textbox2.Font.Name, 7, _textbox2.Font.Style);
@@ -2574,8 +2574,8 @@ namespace Dbasic
             _imagebutton32.Width = 350;
             _imagebutton32.Height = 20;
             _imagebutton32.Text = "Milionáři";
-            _imagebutton32.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton32.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton32.BackColor = Color.FromArgb(-2830136);
+            _imagebutton32.ForeColor = Color.FromArgb(-256);
             _imagebutton32.imageMode = "cCenterImage";
             _imagebutton32.Transparent = true;
             _imagebutton32.Enabled = true;
@@ -2591,8 +2591,8 @@ namespace Dbasic
             _textbox1.Width = 460;
             _textbox1.Height = 305;
             _textbox1.Text = "TextBox1";
-            _textbox1.BackColor = Color.FromArgb((int)(int)-12582848);
-            _textbox1.ForeColor = Color.FromArgb((int)(int)-1);
+            _textbox1.BackColor = Color.FromArgb(-12582848);
+            _textbox1.ForeColor = Color.FromArgb(-1);
             _textbox1.Enabled = true;
             _textbox1.Visible = true;
             _textbox1.Font = new System.Drawing.Font(_textbox1.Font.Name, 8, _textbox1.Font.Style);
@@ -2607,8 +2607,8 @@ namespace Dbasic
             _imagebutton31.Width = 470;
             _imagebutton31.Height = 40;
             _imagebutton31.Text = "Konec hry";
-            _imagebutton31.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton31.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton31.BackColor = Color.FromArgb(-2830136);
+            _imagebutton31.ForeColor = Color.FromArgb(-256);
             _imagebutton31.imageMode = "cCenterImage";
             _imagebutton31.Transparent = true;
             _imagebutton31.Enabled = true;
@@ -2624,8 +2624,8 @@ namespace Dbasic
             _imagebutton29.Width = 470;
             _imagebutton29.Height = 40;
             _imagebutton29.Text = "ImageButton29";
-            _imagebutton29.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton29.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton29.BackColor = Color.FromArgb(-2830136);
+            _imagebutton29.ForeColor = Color.FromArgb(-256);
             _imagebutton29.imageMode = "cCenterImage";
             _imagebutton29.Transparent = true;
             _imagebutton29.Enabled = true;
@@ -2637,7 +2637,7 @@ namespace Dbasic
             _form7 = new CEnhancedForm(this);
             _form7.name = "_form7";
             _form7.Text = "Windows Mobile Downloads";
-            _form7.BackColor = Color.FromArgb((int)(int)-16777216);
+            _form7.BackColor = Color.FromArgb(-16777216);
             _form7.graphics.FillRectangle(new SolidBrush(_form7.BackColor), 0, 0, _form7.Width, _form7.Height);
             _form7.AddEvents();
             htControls.Add("_form7",_form7);
@@ -2648,8 +2648,8 @@ namespace Dbasic
             _label2.Width = 470;
             _label2.Height = 255;
             _label2.Text = "";
-            _label2.BackColor = Color.FromArgb((int)(int)-16777216);
-            _label2.ForeColor = Color.FromArgb((int)(int)-1);
+            _label2.BackColor = Color.FromArgb(-16777216);
+            _label2.ForeColor = Color.FromArgb(-1);
             _label2.Enabled = true;
             _label2.Visible = true;
             _label2.Font = new System.Drawing.Font(_label2.Font.Name, 10, _label2.Font.Style);
@@ -2661,7 +2661,7 @@ namespace Dbasic
             _image2.Top = 5;
             _image2.Width = 470;
             _image2.Height = 270;
-            _image2.BackColor = Color.FromArgb((int)(int)-16777216);
+            _image2.BackColor = Color.FromArgb(-16777216);
             _image2.Enabled = true;
             _image2.Visible = true;
             _image2.MyImageMode = "cStretchImage";
@@ -2672,7 +2672,7 @@ namespace Dbasic
             _form1 = new CEnhancedForm(this);
             _form1.name = "_form1";
             _form1.Text = "Milionář VGA";
-            _form1.BackColor = Color.FromArgb((int)(int)-2302756);
+            _form1.BackColor = Color.FromArgb(-2302756);
             _form1.graphics.FillRectangle(new SolidBrush(_form1.BackColor), 0, 0, _form1.Width, _form1.Height);
             _form1.MyBitmap = Other.GetBitmapFromString("title.jpg");
             _form1.AddEvents();
@@ -2684,8 +2684,8 @@ namespace Dbasic
             _imagebutton39.Width = 75;
             _imagebutton39.Height = 30;
             _imagebutton39.Text = "VGA";
-            _imagebutton39.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton39.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton39.BackColor = Color.FromArgb(-2830136);
+            _imagebutton39.ForeColor = Color.FromArgb(-1);
             _imagebutton39.imageMode = "cCenterImage";
             _imagebutton39.Transparent = true;
             _imagebutton39.Enabled = true;
@@ -2707,8 +2707,8 @@ namespace Dbasic
             _imagebutton6.Width = 400;
             _imagebutton6.Height = 30;
             _imagebutton6.Text = "";
-            _imagebutton6.BackColor = Color.FromArgb((int)(int)-1052689);
-            _imagebutton6.ForeColor = Color.FromArgb((int)(int)-789517);
+            _imagebutton6.BackColor = Color.FromArgb(-1052689);
+            _imagebutton6.ForeColor = Color.FromArgb(-789517);
             _imagebutton6.imageMode = "cCenterImage";
             _imagebutton6.Transparent = true;
             _imagebutton6.Enabled = true;
@@ -2730,8 +2730,8 @@ namespace Dbasic
             _imagebutton5.Width = 430;
             _imagebutton5.Height = 30;
             _imagebutton5.Text = "";
-            _imagebutton5.BackColor = Color.FromArgb((int)(int)-8323073);
-            _imagebutton5.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton5.BackColor = Color.FromArgb(-8323073);
+            _imagebutton5.ForeColor = Color.FromArgb(-1);
             _imagebutton5.imageMode = "cCenterImage";
             _imagebutton5.Transparent = true;
             _imagebutton5.Enabled = true;
@@ -2747,8 +2747,8 @@ namespace Dbasic
             _imagebutton4.Width = 400;
             _imagebutton4.Height = 130;
             _imagebutton4.Text = "";
-            _imagebutton4.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton4.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton4.BackColor = Color.FromArgb(-2830136);
+            _imagebutton4.ForeColor = Color.FromArgb(-1);
             _imagebutton4.imageMode = "cCenterImage";
             _imagebutton4.Transparent = true;
             _imagebutton4.Enabled = true;
@@ -2764,8 +2764,8 @@ namespace Dbasic
             _imagebutton3.Width = 400;
             _imagebutton3.Height = 130;
             _imagebutton3.Text = "";
-            _imagebutton3.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton3.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton3.BackColor = Color.FromArgb(-2830136);
+            _imagebutton3.ForeColor = Color.FromArgb(-1);
             _imagebutton3.imageMode = "cCenterImage";
             _imagebutton3.Transparent = true;
             _imagebutton3.Enabled = true;
@@ -2781,8 +2781,8 @@ namespace Dbasic
             _imagebutton1.Width = 400;
             _imagebutton1.Height = 130;
             _imagebutton1.Text = "";
-            _imagebutton1.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton1.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton1.BackColor = Color.FromArgb(-2830136);
+            _imagebutton1.ForeColor = Color.FromArgb(-1);
             _imagebutton1.imageMode = "cCenterImage";
             _imagebutton1.Transparent = true;
             _imagebutton1.Enabled = true;
@@ -2810,7 +2810,7 @@ namespace Dbasic
             _milionar = new CEnhancedForm(this);
             _milionar.name = "_milionar";
             _milionar.Text = "Milionář";
-            _milionar.BackColor = Color.FromArgb((int)(int)-2302756);
+            _milionar.BackColor = Color.FromArgb(-2302756);
             _milionar.graphics.FillRectangle(new SolidBrush(_milionar.BackColor), 0, 0, _milionar.Width, _milionar.Height);
             _milionar.MyBitmap = Other.GetBitmapFromString("gamescoreboard.jpg");
             _milionar.AddEvents();
@@ -2822,8 +2822,8 @@ namespace Dbasic
             _imagebutton28.Width = 410;
             _imagebutton28.Height = 55;
             _imagebutton28.Text = "10 000 000";
-            _imagebutton28.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton28.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton28.BackColor = Color.FromArgb(-4144960);
+            _imagebutton28.ForeColor = Color.FromArgb(-16777216);
             _imagebutton28.imageMode = "cCenterImage";
             _imagebutton28.Transparent = true;
             _imagebutton28.Enabled = true;
@@ -2839,8 +2839,8 @@ namespace Dbasic
             _imagebutton27.Width = 190;
             _imagebutton27.Height = 50;
             _imagebutton27.Text = "5 000 000";
-            _imagebutton27.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton27.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton27.BackColor = Color.FromArgb(-4144960);
+            _imagebutton27.ForeColor = Color.FromArgb(-16777216);
             _imagebutton27.imageMode = "cCenterImage";
             _imagebutton27.Transparent = true;
             _imagebutton27.Enabled = true;
@@ -2856,8 +2856,8 @@ namespace Dbasic
             _imagebutton26.Width = 190;
             _imagebutton26.Height = 50;
             _imagebutton26.Text = "2 500 000";
-            _imagebutton26.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton26.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton26.BackColor = Color.FromArgb(-4144960);
+            _imagebutton26.ForeColor = Color.FromArgb(-16777216);
             _imagebutton26.imageMode = "cCenterImage";
             _imagebutton26.Transparent = true;
             _imagebutton26.Enabled = true;
@@ -2873,8 +2873,8 @@ namespace Dbasic
             _imagebutton25.Width = 190;
             _imagebutton25.Height = 50;
             _imagebutton25.Text = "1 250 000";
-            _imagebutton25.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton25.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton25.BackColor = Color.FromArgb(-4144960);
+            _imagebutton25.ForeColor = Color.FromArgb(-16777216);
             _imagebutton25.imageMode = "cCenterImage";
             _imagebutton25.Transparent = true;
             _imagebutton25.Enabled = true;
@@ -2890,8 +2890,8 @@ namespace Dbasic
             _imagebutton24.Width = 190;
             _imagebutton24.Height = 50;
             _imagebutton24.Text = "640 000";
-            _imagebutton24.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton24.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton24.BackColor = Color.FromArgb(-4144960);
+            _imagebutton24.ForeColor = Color.FromArgb(-16777216);
             _imagebutton24.imageMode = "cCenterImage";
             _imagebutton24.Transparent = true;
             _imagebutton24.Enabled = true;
@@ -2907,8 +2907,8 @@ namespace Dbasic
             _imagebutton23.Width = 190;
             _imagebutton23.Height = 50;
             _imagebutton23.Text = "320 000";
-            _imagebutton23.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton23.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton23.BackColor = Color.FromArgb(-4144960);
+            _imagebutton23.ForeColor = Color.FromArgb(-16777216);
             _imagebutton23.imageMode = "cCenterImage";
             _imagebutton23.Transparent = true;
             _imagebutton23.Enabled = true;
@@ -2924,8 +2924,8 @@ namespace Dbasic
             _imagebutton22.Width = 190;
             _imagebutton22.Height = 50;
             _imagebutton22.Text = "160 000";
-            _imagebutton22.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton22.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton22.BackColor = Color.FromArgb(-4144960);
+            _imagebutton22.ForeColor = Color.FromArgb(-16777216);
             _imagebutton22.imageMode = "cCenterImage";
             _imagebutton22.Transparent = true;
             _imagebutton22.Enabled = true;
@@ -2941,8 +2941,8 @@ namespace Dbasic
             _imagebutton21.Width = 190;
             _imagebutton21.Height = 50;
             _imagebutton21.Text = "80 000";
-            _imagebutton21.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton21.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton21.BackColor = Color.FromArgb(-4144960);
+            _imagebutton21.ForeColor = Color.FromArgb(-16777216);
             _imagebutton21.imageMode = "cCenterImage";
             _imagebutton21.Transparent = true;
             _imagebutton21.Enabled = true;
@@ -2958,8 +2958,8 @@ namespace Dbasic
             _imagebutton20.Width = 160;
             _imagebutton20.Height = 50;
             _imagebutton20.Text = "40 000";
-            _imagebutton20.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton20.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton20.BackColor = Color.FromArgb(-4144960);
+            _imagebutton20.ForeColor = Color.FromArgb(-16777216);
             _imagebutton20.imageMode = "cCenterImage";
             _imagebutton20.Transparent = true;
             _imagebutton20.Enabled = true;
@@ -2975,8 +2975,8 @@ namespace Dbasic
             _imagebutton19.Width = 160;
             _imagebutton19.Height = 50;
             _imagebutton19.Text = "20 000";
-            _imagebutton19.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton19.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton19.BackColor = Color.FromArgb(-4144960);
+            _imagebutton19.ForeColor = Color.FromArgb(-16777216);
             _imagebutton19.imageMode = "cCenterImage";
             _imagebutton19.Transparent = true;
             _imagebutton19.Enabled = true;
@@ -2992,8 +2992,8 @@ namespace Dbasic
             _imagebutton18.Width = 160;
             _imagebutton18.Height = 50;
             _imagebutton18.Text = "10 000";
-            _imagebutton18.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton18.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton18.BackColor = Color.FromArgb(-4144960);
+            _imagebutton18.ForeColor = Color.FromArgb(-16777216);
             _imagebutton18.imageMode = "cCenterImage";
             _imagebutton18.Transparent = true;
             _imagebutton18.Enabled = true;
@@ -3009,8 +3009,8 @@ namespace Dbasic
             _imagebutton17.Width = 160;
             _imagebutton17.Height = 50;
             _imagebutton17.Text = "5000";
-            _imagebutton17.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton17.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton17.BackColor = Color.FromArgb(-4144960);
+            _imagebutton17.ForeColor = Color.FromArgb(-16777216);
             _imagebutton17.imageMode = "cCenterImage";
             _imagebutton17.Transparent = true;
             _imagebutton17.Enabled = true;
@@ -3026,8 +3026,8 @@ namespace Dbasic
             _imagebutton16.Width = 160;
             _imagebutton16.Height = 50;
             _imagebutton16.Text = "3000";
-            _imagebutton16.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton16.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton16.BackColor = Color.FromArgb(-4144960);
+            _imagebutton16.ForeColor = Color.FromArgb(-16777216);
             _imagebutton16.imageMode = "cCenterImage";
             _imagebutton16.Transparent = true;
             _imagebutton16.Enabled = true;
@@ -3043,8 +3043,8 @@ namespace Dbasic
             _imagebutton15.Width = 160;
             _imagebutton15.Height = 50;
             _imagebutton15.Text = "2000";
-            _imagebutton15.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton15.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton15.BackColor = Color.FromArgb(-4144960);
+            _imagebutton15.ForeColor = Color.FromArgb(-16777216);
             _imagebutton15.imageMode = "cCenterImage";
             _imagebutton15.Transparent = true;
             _imagebutton15.Enabled = true;
@@ -3060,8 +3060,8 @@ namespace Dbasic
             _imagebutton14.Width = 160;
             _imagebutton14.Height = 50;
             _imagebutton14.Text = "1000";
-            _imagebutton14.BackColor = Color.FromArgb((int)(int)-4144960);
-            _imagebutton14.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _imagebutton14.BackColor = Color.FromArgb(-4144960);
+            _imagebutton14.ForeColor = Color.FromArgb(-16777216);
             _imagebutton14.imageMode = "cCenterImage";
             _imagebutton14.Transparent = true;
             _imagebutton14.Enabled = true;
@@ -3083,8 +3083,8 @@ namespace Dbasic
             _imagebutton13.Width = 460;
             _imagebutton13.Height = 100;
             _imagebutton13.Text = "ImageButton13";
-            _imagebutton13.BackColor = Color.FromArgb((int)(int)-256);
-            _imagebutton13.ForeColor = Color.FromArgb((int)(int)-256);
+            _imagebutton13.BackColor = Color.FromArgb(-256);
+            _imagebutton13.ForeColor = Color.FromArgb(-256);
             _imagebutton13.imageMode = "cCenterImage";
             _imagebutton13.Transparent = true;
             _imagebutton13.Enabled = true;
@@ -3096,7 +3096,7 @@ namespace Dbasic
             _form2 = new CEnhancedForm(this);
             _form2.name = "_form2";
             _form2.Text = "Milionář";
-            _form2.BackColor = Color.FromArgb((int)(int)-2302756);
+            _form2.BackColor = Color.FromArgb(-2302756);
             _form2.graphics.FillRectangle(new SolidBrush(_form2.BackColor), 0, 0, _form2.Width, _form2.Height);
             _form2.MyBitmap = Other.GetBitmapFromString("gamescreen.jpg");
             _form2.AddEvents();
@@ -3108,8 +3108,8 @@ namespace Dbasic
             _napovedapublikum.Width = 80;
             _napovedapublikum.Height = 70;
             _napovedapublikum.Text = "";
-            _napovedapublikum.BackColor = Color.FromArgb((int)(int)-2830136);
-            _napovedapublikum.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _napovedapublikum.BackColor = Color.FromArgb(-2830136);
+            _napovedapublikum.ForeColor = Color.FromArgb(-16777216);
             _napovedapublikum.imageMode = "cStretchImage";
             _napovedapublikum.Transparent = false;
             _napovedapublikum.Enabled = true;
@@ -3138,8 +3138,8 @@ namespace Dbasic
             _napovedatelefon.Width = 80;
             _napovedatelefon.Height = 80;
             _napovedatelefon.Text = "";
-            _napovedatelefon.BackColor = Color.FromArgb((int)(int)-2830136);
-            _napovedatelefon.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _napovedatelefon.BackColor = Color.FromArgb(-2830136);
+            _napovedatelefon.ForeColor = Color.FromArgb(-16777216);
             _napovedatelefon.imageMode = "cStretchImage";
             _napovedatelefon.Transparent = false;
             _napovedatelefon.Enabled = true;
@@ -3156,8 +3156,8 @@ namespace Dbasic
             _napoveda1.Width = 75;
             _napoveda1.Height = 75;
             _napoveda1.Text = "";
-            _napoveda1.BackColor = Color.FromArgb((int)(int)-2830136);
-            _napoveda1.ForeColor = Color.FromArgb((int)(int)-16777216);
+            _napoveda1.BackColor = Color.FromArgb(-2830136);
+            _napoveda1.ForeColor = Color.FromArgb(-16777216);
             _napoveda1.imageMode = "cStretchImage";
             _napoveda1.Transparent = false;
             _napoveda1.Enabled = true;
@@ -3186,8 +3186,8 @@ namespace Dbasic
             _imagebutton12.Width = 75;
             _imagebutton12.Height = 60;
             _imagebutton12.Text = " ";
-            _imagebutton12.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton12.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton12.BackColor = Color.FromArgb(-2830136);
+            _imagebutton12.ForeColor = Color.FromArgb(-1);
             _imagebutton12.imageMode = "cCenterImage";
             _imagebutton12.Transparent = true;
             _imagebutton12.Enabled = true;
@@ -3209,8 +3209,8 @@ namespace Dbasic
             _imagebutton11.Width = 240;
             _imagebutton11.Height = 65;
             _imagebutton11.Text = "ImageButton8";
-            _imagebutton11.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton11.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton11.BackColor = Color.FromArgb(-2830136);
+            _imagebutton11.ForeColor = Color.FromArgb(-1);
             _imagebutton11.imageMode = "cStretchImage";
             _imagebutton11.Transparent = false;
             _imagebutton11.Enabled = true;
@@ -3227,8 +3227,8 @@ namespace Dbasic
             _imagebutton10.Width = 240;
             _imagebutton10.Height = 65;
             _imagebutton10.Text = "ImageButton8";
-            _imagebutton10.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton10.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton10.BackColor = Color.FromArgb(-2830136);
+            _imagebutton10.ForeColor = Color.FromArgb(-1);
             _imagebutton10.imageMode = "cStretchImage";
             _imagebutton10.Transparent = false;
             _imagebutton10.Enabled = true;
@@ -3245,8 +3245,8 @@ namespace Dbasic
             _imagebutton9.Width = 240;
             _imagebutton9.Height = 65;
             _imagebutton9.Text = "ImageButton8";
-            _imagebutton9.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton9.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton9.BackColor = Color.FromArgb(-2830136);
+            _imagebutton9.ForeColor = Color.FromArgb(-1);
             _imagebutton9.imageMode = "cStretchImage";
             _imagebutton9.Transparent = false;
             _imagebutton9.Enabled = true;
@@ -3263,8 +3263,8 @@ namespace Dbasic
             _imagebutton8.Width = 240;
             _imagebutton8.Height = 65;
             _imagebutton8.Text = "ImageButton8";
-            _imagebutton8.BackColor = Color.FromArgb((int)(int)-2830136);
-            _imagebutton8.ForeColor = Color.FromArgb((int)(int)-1);
+            _imagebutton8.BackColor = Color.FromArgb(-2830136);
+            _imagebutton8.ForeColor = Color.FromArgb(-1);
             _imagebutton8.imageMode = "cStretchImage";
             _imagebutton8.Transparent = false;
             _imagebutton8.Enabled = true;
@@ -3281,8 +3281,8 @@ namespace Dbasic
             _label1.Width = 460;
             _label1.Height = 290;
             _label1.Text = "";
-            _label1.BackColor = Color.FromArgb((int)(int)-16777216);
-            _label1.ForeColor = Color.FromArgb((int)(int)-1);
+            _label1.BackColor = Color.FromArgb(-16777216);
+            _label1.ForeColor = Color.FromArgb(-1);
             _label1.Enabled = true;
             _label1.Visible = true;
             _label1.Font = new System.Drawing.Font(_label1.Font.Name, 12, _label1.Font.Style);
