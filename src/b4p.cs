@@ -377,7 +377,7 @@ namespace Dbasic
                 choice = "0";
                 // Next(1,10) yields 1..9, so case "10" is never reached; each third of the range
                 // picks which two wrong buttons to blank.
-                choice = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)10d)).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
                 switch (choice)
                 {
                     case "1":
@@ -574,7 +574,7 @@ namespace Dbasic
                 choice = "0";
                 // Next(1,10) yields 1..9: values 1..6 (two thirds) give the right answer, 7..9
                 // point the friend at a wrong one.
-                choice = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)10d)).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
                 switch (choice)
                 {
                     case "0":
@@ -738,7 +738,7 @@ namespace Dbasic
                     case "8":
                     case "9":
                     {
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)4d, (int)8d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(4, 8).ToString((System.IFormatProvider)cul);
                         var_nhudba = "napinani.wav";
                         break;
                     }
@@ -746,7 +746,7 @@ namespace Dbasic
                     case "10":
                     case "11":
                     {
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)5d, (int)9d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(5, 9).ToString((System.IFormatProvider)cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
@@ -754,14 +754,14 @@ namespace Dbasic
                     case "12":
                     case "13":
                     {
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)9d, (int)14d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(9, 14).ToString((System.IFormatProvider)cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
 
                     case "14":
                     {
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)12d, (int)17d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(12, 17).ToString((System.IFormatProvider)cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
@@ -1151,7 +1151,7 @@ namespace Dbasic
                 choice = "0";
                 // Runs every 100 ms while the call lasts, hiding one random button to make the
                 // answers flicker; Next(1,5) yields 1..4.
-                choice = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)5d)).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 5).ToString((System.IFormatProvider)cul);
                 switch (choice)
                 {
                     case "0":
@@ -1225,7 +1225,7 @@ namespace Dbasic
                 _teleftimer.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 // Call length is 8..14 whole seconds (Next upper bound exclusive); _teltimer_tick
                 // then ends the flicker and shows the hint.
-                _teltimer.Interval = (int)(System.Math.Floor((double)(double)rnd.Next((int)8d, (int)15d)) * 1000);
+                _teltimer.Interval = rnd.Next(8, 15) * 1000;
                 _teltimer.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 _zvukrep.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 _zvuktimer.Enabled = System.Boolean.Parse("false".ToLower(cul));
@@ -1337,10 +1337,10 @@ namespace Dbasic
         {
             try
             {
-                _imagebutton5.ForeColor = Color.FromArgb((int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)));
-                _imagebutton1.ForeColor = Color.FromArgb((int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)));
-                _imagebutton3.ForeColor = Color.FromArgb((int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)));
-                _imagebutton4.ForeColor = Color.FromArgb((int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)200d, (int)255d)));
+                _imagebutton5.ForeColor = Color.FromArgb(rnd.Next(0, 255), rnd.Next(0, 255), rnd.Next(0, 255));
+                _imagebutton1.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
+                _imagebutton3.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
+                _imagebutton4.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
                 _imagebutton6.Text = System.DateTime.Now.ToString(timeFormat, (System.IFormatProvider)cul) + "                " + System.DateTime.Now.ToString(dateFormat, (System.IFormatProvider)cul);
                 return "";
             }
@@ -1370,7 +1370,7 @@ namespace Dbasic
                 sound = "0";
                 // Next(1,5) yields 1..4, so "lights2.wav" plays only for 4 and case "5" never
                 // fires.
-                sound = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)5d)).ToString((System.IFormatProvider)cul);
+                sound = rnd.Next(1, 5).ToString((System.IFormatProvider)cul);
                 // _zvuktimer fires once after its 3 s interval and starts the looped question
                 // music.
                 _zvuktimer.Enabled = System.Boolean.Parse("true".ToLower(cul));
@@ -1480,7 +1480,7 @@ namespace Dbasic
                         questionFile = "stredni.ami";
                         // Next(2,3) always returns 2; var_ncas is overwritten again in
                         // _napinani_show before it is used.
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)2d, (int)3d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(2, 3).ToString((System.IFormatProvider)cul);
                         break;
                     }
 
@@ -1492,7 +1492,7 @@ namespace Dbasic
                     {
                         questionCount = var_tezke;
                         questionFile = "tezke.ami";
-                        var_ncas = System.Math.Floor((double)(double)rnd.Next((int)4d, (int)7d)).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(4, 7).ToString((System.IFormatProvider)cul);
                         break;
                     }
                 }
@@ -1501,7 +1501,7 @@ namespace Dbasic
                 questionNumber = "0";
                 // Random.Next's upper bound is exclusive, so with 179 easy questions this picks
                 // 1..178 and the last record in the file is never chosen.
-                questionNumber = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul)))).ToString((System.IFormatProvider)cul);
+                questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
                 var_b = "0";
                 double usedIndex = System.Double.Parse(var_b, (System.IFormatProvider)cul);
                 // Walks the used-question slots 0..pozice and redraws on a match, but only one
@@ -1511,7 +1511,7 @@ namespace Dbasic
                     usedQuestion = ((string[])var_byla)[(int)(var_b == "" ? 0 : System.Double.Parse(var_b, (System.IFormatProvider)cul))];
                     if (CompareEqual(usedQuestion == null ? "" : usedQuestion, questionNumber))
                     {
-                        questionNumber = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul)))).ToString((System.IFormatProvider)cul);
+                        questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
                     }
 
                     usedIndex = System.Double.Parse(var_b, (System.IFormatProvider)cul);
@@ -1570,7 +1570,7 @@ namespace Dbasic
                 _label1.Font = new System.Drawing.Font(_label1.Font.Name, (float)(fontSize == "" ? 0 : System.Double.Parse(fontSize, (System.IFormatProvider)cul)), _label1.Font.Style);
                 shuffle = "0";
                 // Next(1,4) yields 1..3, so the fourth ordering ("4") is never chosen.
-                shuffle = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)4d)).ToString((System.IFormatProvider)cul);
+                shuffle = rnd.Next(1, 4).ToString((System.IFormatProvider)cul);
                 correctIndex = "0";
                 // correctIndex starts at 1 (slot a) and is offset to the slot where the correct
                 // answer lands; e.g. in ordering "2" (d,c,b,a) a correct "a" gives 1+3=4, so
@@ -1734,7 +1734,7 @@ namespace Dbasic
         {
             try
             {
-                _imagebutton32.ForeColor = Color.FromArgb((int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)), (int)System.Math.Floor((double)(double)rnd.Next((int)0d, (int)255d)));
+                _imagebutton32.ForeColor = Color.FromArgb(rnd.Next(0, 255), rnd.Next(0, 255), rnd.Next(0, 255));
                 return "";
             }
             catch (System.Exception ex)
@@ -2160,7 +2160,7 @@ namespace Dbasic
                 if (CompareEqual(var_vyhra, "0"))
                 {
                     // Next(1,6) yields 1..5, so case "6" is never reached.
-                    soundChoice = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)6d)).ToString((System.IFormatProvider)cul);
+                    soundChoice = rnd.Next(1, 6).ToString((System.IFormatProvider)cul);
                     switch (soundChoice)
                     {
                         case "1":
@@ -2262,17 +2262,17 @@ namespace Dbasic
                 // top is 60..89. Each later share is drawn below what is left, e.g. top 70 leaves
                 // 30, second 1..24, so the four shares never exceed 100; with top 89 the remainder
                 // for third and fourth can be small enough that Next throws when min exceeds max.
-                top = System.Math.Floor((double)(double)rnd.Next((int)60d, (int)90d)).ToString((System.IFormatProvider)cul);
+                top = rnd.Next(60, 90).ToString((System.IFormatProvider)cul);
                 rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                second = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 5))).ToString((System.IFormatProvider)cul);
+                second = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 5)).ToString((System.IFormatProvider)cul);
                 rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul)) - (second == "" ? 0 : System.Double.Parse(second, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                third = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 2))).ToString((System.IFormatProvider)cul);
+                third = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 2)).ToString((System.IFormatProvider)cul);
                 rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul)) - (second == "" ? 0 : System.Double.Parse(second, (System.IFormatProvider)cul)) - (third == "" ? 0 : System.Double.Parse(third, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                fourth = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 1))).ToString((System.IFormatProvider)cul);
+                fourth = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 1)).ToString((System.IFormatProvider)cul);
                 layout = "0";
                 // Next(1,10) yields 1..9; 1..6 put the top share on the correct button, 7..9
                 // mostly elsewhere.
-                layout = System.Math.Floor((double)(double)rnd.Next((int)1d, (int)10d)).ToString((System.IFormatProvider)cul);
+                layout = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
                 switch (layout)
                 {
                     case "1":
