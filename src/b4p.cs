@@ -377,7 +377,7 @@ namespace Dbasic
                 choice = "0";
                 // Next(1,10) yields 1..9, so case "10" is never reached; each third of the range
                 // picks which two wrong buttons to blank.
-                choice = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 10).ToString(cul);
                 switch (choice)
                 {
                     case "1":
@@ -574,7 +574,7 @@ namespace Dbasic
                 choice = "0";
                 // Next(1,10) yields 1..9: values 1..6 (two thirds) give the right answer, 7..9
                 // point the friend at a wrong one.
-                choice = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 10).ToString(cul);
                 switch (choice)
                 {
                     case "0":
@@ -738,7 +738,7 @@ namespace Dbasic
                     case "8":
                     case "9":
                     {
-                        var_ncas = rnd.Next(4, 8).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(4, 8).ToString(cul);
                         var_nhudba = "napinani.wav";
                         break;
                     }
@@ -746,7 +746,7 @@ namespace Dbasic
                     case "10":
                     case "11":
                     {
-                        var_ncas = rnd.Next(5, 9).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(5, 9).ToString(cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
@@ -754,14 +754,14 @@ namespace Dbasic
                     case "12":
                     case "13":
                     {
-                        var_ncas = rnd.Next(9, 14).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(9, 14).ToString(cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
 
                     case "14":
                     {
-                        var_ncas = rnd.Next(12, 17).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(12, 17).ToString(cul);
                         var_nhudba = "napinani2.wav";
                         break;
                     }
@@ -781,7 +781,7 @@ namespace Dbasic
 
                 // var_ncas is whole seconds; e.g. "6" gives a 6000 ms _timer4, whose tick closes
                 // this form and moves on to _milionar.
-                _timer4.Interval = (int)((var_ncas == "" ? 0 : System.Double.Parse(var_ncas, (System.IFormatProvider)cul)) * 1000);
+                _timer4.Interval = (int)((var_ncas == "" ? 0 : System.Double.Parse(var_ncas, cul)) * 1000);
                 _timer4.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 return "";
             }
@@ -798,7 +798,7 @@ namespace Dbasic
             {
                 // Ticks once a second; each count shows the next intro frame and at 22 the menu
                 // opens.
-                var_intro = ((var_intro == "" ? 0 : System.Double.Parse(var_intro, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                var_intro = ((var_intro == "" ? 0 : System.Double.Parse(var_intro, cul)) + 1).ToString(cul);
                 switch (var_intro)
                 {
                     case "2":
@@ -960,7 +960,7 @@ namespace Dbasic
 
                 // Interval is the track length in seconds, e.g. "13" gives 13000 ms, so the same
                 // track restarts as it ends.
-                _zvukrep.Interval = (int)((var_zvukdelay == "" ? 0 : System.Double.Parse(var_zvukdelay, (System.IFormatProvider)cul)) * 1000);
+                _zvukrep.Interval = (int)((var_zvukdelay == "" ? 0 : System.Double.Parse(var_zvukdelay, cul)) * 1000);
                 _zvukrep.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 // This timer only starts the first play; _zvukrep repeats it after that.
                 _zvuktimer.Enabled = System.Boolean.Parse("false".ToLower(cul));
@@ -988,13 +988,13 @@ namespace Dbasic
                 _zvuktimer.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 _zvukrep.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 var_b = "0";
-                double index = System.Double.Parse(var_b, (System.IFormatProvider)cul);
+                double index = System.Double.Parse(var_b, cul);
                 // Clears all 17 used-question slots (0..16) at each return to the menu so a new
                 // game may repeat earlier questions.
-                for (; index <= 16; index = index + 1, var_b = index.ToString((System.IFormatProvider)cul))
+                for (; index <= 16; index = index + 1, var_b = index.ToString(cul))
                 {
-                    ((string[])var_byla)[(int)(var_b == "" ? 0 : System.Double.Parse(var_b, (System.IFormatProvider)cul))] = "0";
-                    index = System.Double.Parse(var_b, (System.IFormatProvider)cul);
+                    ((string[])var_byla)[(int)(var_b == "" ? 0 : System.Double.Parse(var_b, cul))] = "0";
+                    index = System.Double.Parse(var_b, cul);
                 }
 
                 return "";
@@ -1030,7 +1030,7 @@ namespace Dbasic
                 // and question slot, and _milionarkonec_show the prize, so a wrong answer keeps it.
                 if (CompareEqual(var_vyhra, "1"))
                 {
-                    var_pozice = ((var_pozice == "" ? 0 : System.Double.Parse(var_pozice, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                    var_pozice = ((var_pozice == "" ? 0 : System.Double.Parse(var_pozice, cul)) + 1).ToString(cul);
                 }
 
                 var_vyhra = "0";
@@ -1066,10 +1066,10 @@ namespace Dbasic
                     character = "";
                     var_name = "";
                     charIndex = "0";
-                    double position = System.Double.Parse(charIndex, (System.IFormatProvider)cul);
-                    for (; position <= 14; position = position + 1, charIndex = position.ToString((System.IFormatProvider)cul))
+                    double position = System.Double.Parse(charIndex, cul);
+                    for (; position <= 14; position = position + 1, charIndex = position.ToString(cul))
                     {
-                        character = _textbox2.Text[(int)(charIndex == "" ? 0 : System.Double.Parse(charIndex, (System.IFormatProvider)cul))].ToString((System.IFormatProvider)cul);
+                        character = _textbox2.Text[(int)(charIndex == "" ? 0 : System.Double.Parse(charIndex, cul))].ToString(cul);
                         var_name = var_name + character;
                     }
                 }
@@ -1077,7 +1077,7 @@ namespace Dbasic
                 // Opened in append mode, so each saved win adds one line; the stream is closed and
                 // removed at once so key "con1" is free for the next save.
                 htStreams.Add("con1", new CStreamWriter(System.IO.Path.Combine(b4pdir, "Hiscore.ami")/*file path, Boolean: always add text*/, true, System.Text.Encoding.UTF8/*file encoding type (enc parameter) */));
-                ((System.IO.StreamWriter)htStreams["con1"]).WriteLine(var_name + " dne " + System.DateTime.Now.ToString(dateFormat, (System.IFormatProvider)cul) + " " + System.DateTime.Now.ToString(timeFormat, (System.IFormatProvider)cul));
+                ((System.IO.StreamWriter)htStreams["con1"]).WriteLine(var_name + " dne " + System.DateTime.Now.ToString(dateFormat, cul) + " " + System.DateTime.Now.ToString(timeFormat, cul));
                 if (htStreams.Contains("con1"))
                 {
                     ((IStream)htStreams["con1"]).Close();
@@ -1104,7 +1104,7 @@ namespace Dbasic
                         lineText = "";
                     }
 
-                    scores = scores + '\r'.ToString((System.IFormatProvider)cul) + '\n'.ToString((System.IFormatProvider)cul) + lineText;
+                    scores = scores + '\r'.ToString(cul) + '\n'.ToString(cul) + lineText;
                     if (CompareEqual(readResult, "@eof@"))
                     {
                         break;
@@ -1151,7 +1151,7 @@ namespace Dbasic
                 choice = "0";
                 // Runs every 100 ms while the call lasts, hiding one random button to make the
                 // answers flicker; Next(1,5) yields 1..4.
-                choice = rnd.Next(1, 5).ToString((System.IFormatProvider)cul);
+                choice = rnd.Next(1, 5).ToString(cul);
                 switch (choice)
                 {
                     case "0":
@@ -1268,7 +1268,7 @@ namespace Dbasic
             {
                 _image2.MyBitmap = Other.GetBitmapFromString("i1.jpg");
                 lineBreak = "";
-                lineBreak = '\n'.ToString((System.IFormatProvider)cul) + '\r'.ToString((System.IFormatProvider)cul);
+                lineBreak = '\n'.ToString(cul) + '\r'.ToString(cul);
                 this.Other.Sound(System.IO.Path.Combine(b4pdir, "intro.wav"));
                 _label2.Text = "Milionář VGA verze" + lineBreak + "(C)2009 Martin Evletro" + lineBreak + "Windows Mobile Downloads" + lineBreak + "www.quizgames.example" + lineBreak + "author@mail.example" + lineBreak + "V 1.0.0";
                 return "";
@@ -1341,7 +1341,7 @@ namespace Dbasic
                 _imagebutton1.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
                 _imagebutton3.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
                 _imagebutton4.ForeColor = Color.FromArgb(rnd.Next(200, 255), rnd.Next(200, 255), rnd.Next(200, 255));
-                _imagebutton6.Text = System.DateTime.Now.ToString(timeFormat, (System.IFormatProvider)cul) + "                " + System.DateTime.Now.ToString(dateFormat, (System.IFormatProvider)cul);
+                _imagebutton6.Text = System.DateTime.Now.ToString(timeFormat, cul) + "                " + System.DateTime.Now.ToString(dateFormat, cul);
                 return "";
             }
             catch (System.Exception ex)
@@ -1370,7 +1370,7 @@ namespace Dbasic
                 sound = "0";
                 // Next(1,5) yields 1..4, so "lights2.wav" plays only for 4 and case "5" never
                 // fires.
-                sound = rnd.Next(1, 5).ToString((System.IFormatProvider)cul);
+                sound = rnd.Next(1, 5).ToString(cul);
                 // _zvuktimer fires once after its 3 s interval and starts the looped question
                 // music.
                 _zvuktimer.Enabled = System.Boolean.Parse("true".ToLower(cul));
@@ -1480,7 +1480,7 @@ namespace Dbasic
                         questionFile = "stredni.ami";
                         // Next(2,3) always returns 2; var_ncas is overwritten again in
                         // _napinani_show before it is used.
-                        var_ncas = rnd.Next(2, 3).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(2, 3).ToString(cul);
                         break;
                     }
 
@@ -1492,7 +1492,7 @@ namespace Dbasic
                     {
                         questionCount = var_tezke;
                         questionFile = "tezke.ami";
-                        var_ncas = rnd.Next(4, 7).ToString((System.IFormatProvider)cul);
+                        var_ncas = rnd.Next(4, 7).ToString(cul);
                         break;
                     }
                 }
@@ -1501,29 +1501,29 @@ namespace Dbasic
                 questionNumber = "0";
                 // Random.Next's upper bound is exclusive, so with 179 easy questions this picks
                 // 1..178 and the last record in the file is never chosen.
-                questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
+                questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, cul))).ToString(cul);
                 var_b = "0";
-                double usedIndex = System.Double.Parse(var_b, (System.IFormatProvider)cul);
+                double usedIndex = System.Double.Parse(var_b, cul);
                 // Walks the used-question slots 0..pozice and redraws on a match, but only one
                 // redraw per slot, so a redraw can still collide with an earlier slot.
-                while ((usedIndex <= (var_pozice == "" ? 0 : System.Double.Parse(var_pozice, (System.IFormatProvider)cul))))
+                while ((usedIndex <= (var_pozice == "" ? 0 : System.Double.Parse(var_pozice, cul))))
                 {
-                    usedQuestion = ((string[])var_byla)[(int)(var_b == "" ? 0 : System.Double.Parse(var_b, (System.IFormatProvider)cul))];
+                    usedQuestion = ((string[])var_byla)[(int)(var_b == "" ? 0 : System.Double.Parse(var_b, cul))];
                     if (CompareEqual(usedQuestion == null ? "" : usedQuestion, questionNumber))
                     {
-                        questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
+                        questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, cul))).ToString(cul);
                     }
 
-                    usedIndex = System.Double.Parse(var_b, (System.IFormatProvider)cul);
-                    var_b = (usedIndex = usedIndex + 1).ToString((System.IFormatProvider)cul);
+                    usedIndex = System.Double.Parse(var_b, cul);
+                    var_b = (usedIndex = usedIndex + 1).ToString(cul);
                 }
 
-                ((string[])var_byla)[(int)(var_pozice == "" ? 0 : System.Double.Parse(var_pozice, (System.IFormatProvider)cul))] = questionNumber;
+                ((string[])var_byla)[(int)(var_pozice == "" ? 0 : System.Double.Parse(var_pozice, cul))] = questionNumber;
                 lineIndex = "1";
-                double readIndex = System.Double.Parse(lineIndex, (System.IFormatProvider)cul);
+                double readIndex = System.Double.Parse(lineIndex, cul);
                 // Records are seven lines each (number, question, a, b, c, d, correct letter), so
                 // reaching record N means reading N records and keeping the last.
-                while ((readIndex <= (questionNumber == "" ? 0 : System.Double.Parse(questionNumber, (System.IFormatProvider)cul))))
+                while ((readIndex <= (questionNumber == "" ? 0 : System.Double.Parse(questionNumber, cul))))
                 {
                     line = ((System.IO.StreamReader)htStreams["con"]).ReadLine();
                     // A short file yields "@eof@" in the fields instead of throwing, and that text
@@ -1543,7 +1543,7 @@ namespace Dbasic
                     var_d = line == null ? "@eof@" : line;
                     line = ((System.IO.StreamReader)htStreams["con"]).ReadLine();
                     var_spravne = line == null ? "@eof@" : line;
-                    lineIndex = (readIndex = readIndex + 1).ToString((System.IFormatProvider)cul);
+                    lineIndex = (readIndex = readIndex + 1).ToString(cul);
                 }
 
                 if (htStreams.Contains("con"))
@@ -1555,22 +1555,22 @@ namespace Dbasic
 
                 questionLength = "0";
                 fontSize = "14";
-                questionLength = var_otazka.Length.ToString((System.IFormatProvider)cul);
+                questionLength = var_otazka.Length.ToString(cul);
                 // Text of exactly 120 characters matches neither range and keeps size 14.
-                if (((questionLength == "" ? 0 : System.Double.Parse(questionLength, (System.IFormatProvider)cul)) > 80) && ((questionLength == "" ? 0 : System.Double.Parse(questionLength, (System.IFormatProvider)cul)) < 120))
+                if (((questionLength == "" ? 0 : System.Double.Parse(questionLength, cul)) > 80) && ((questionLength == "" ? 0 : System.Double.Parse(questionLength, cul)) < 120))
                 {
                     fontSize = "10";
                 }
 
-                if ((questionLength == "" ? 0 : System.Double.Parse(questionLength, (System.IFormatProvider)cul)) > 120)
+                if ((questionLength == "" ? 0 : System.Double.Parse(questionLength, cul)) > 120)
                 {
                     fontSize = "8";
                 }
 
-                _label1.Font = new System.Drawing.Font(_label1.Font.Name, (float)(fontSize == "" ? 0 : System.Double.Parse(fontSize, (System.IFormatProvider)cul)), _label1.Font.Style);
+                _label1.Font = new System.Drawing.Font(_label1.Font.Name, (float)(fontSize == "" ? 0 : System.Double.Parse(fontSize, cul)), _label1.Font.Style);
                 shuffle = "0";
                 // Next(1,4) yields 1..3, so the fourth ordering ("4") is never chosen.
-                shuffle = rnd.Next(1, 4).ToString((System.IFormatProvider)cul);
+                shuffle = rnd.Next(1, 4).ToString(cul);
                 correctIndex = "0";
                 // correctIndex starts at 1 (slot a) and is offset to the slot where the correct
                 // answer lands; e.g. in ordering "2" (d,c,b,a) a correct "a" gives 1+3=4, so
@@ -1586,17 +1586,17 @@ namespace Dbasic
                         _imagebutton11.Text = var_d;
                         if (CompareEqual(var_spravne, "b"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 1).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "c"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 2).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 2).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "d"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 3).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 3).ToString(cul);
                         }
 
                         break;
@@ -1610,17 +1610,17 @@ namespace Dbasic
                         _imagebutton11.Text = var_a;
                         if (CompareEqual(var_spravne, "a"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 3).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 3).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "b"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 2).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 2).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "c"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 1).ToString(cul);
                         }
 
                         break;
@@ -1634,17 +1634,17 @@ namespace Dbasic
                         _imagebutton11.Text = var_b;
                         if (CompareEqual(var_spravne, "a"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 2).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 2).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "b"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 3).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 3).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "d"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 1).ToString(cul);
                         }
 
                         break;
@@ -1658,17 +1658,17 @@ namespace Dbasic
                         _imagebutton11.Text = var_b;
                         if (CompareEqual(var_spravne, "a"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 1).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 1).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "b"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 3).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 3).ToString(cul);
                         }
 
                         if (CompareEqual(var_spravne, "c"))
                         {
-                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, (System.IFormatProvider)cul)) + 2).ToString((System.IFormatProvider)cul);
+                            correctIndex = ((correctIndex == "" ? 0 : System.Double.Parse(correctIndex, cul)) + 2).ToString(cul);
                         }
 
                         break;
@@ -1849,7 +1849,7 @@ namespace Dbasic
                         lineText = "";
                     }
 
-                    scores = scores + '\r'.ToString((System.IFormatProvider)cul) + '\n'.ToString((System.IFormatProvider)cul) + lineText;
+                    scores = scores + '\r'.ToString(cul) + '\n'.ToString(cul) + lineText;
                     if (CompareEqual(readResult, "@eof@"))
                     {
                         break;
@@ -1935,9 +1935,9 @@ namespace Dbasic
             {
                 // One tick a second from 60; at 0 or less the end screen opens, and the tick keeps
                 // counting down unless another handler stops the timer.
-                var_cas = ((var_cas == "" ? 0 : System.Double.Parse(var_cas, (System.IFormatProvider)cul)) - 1).ToString((System.IFormatProvider)cul);
+                var_cas = ((var_cas == "" ? 0 : System.Double.Parse(var_cas, cul)) - 1).ToString(cul);
                 _imagebutton12.Text = var_cas;
-                if ((var_cas == "" ? 0 : System.Double.Parse(var_cas, (System.IFormatProvider)cul)) <= 0)
+                if ((var_cas == "" ? 0 : System.Double.Parse(var_cas, cul)) <= 0)
                 {
                     _milionarkonec.show();
                 }
@@ -1978,7 +1978,7 @@ namespace Dbasic
                 _zvukmenu.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 // var_delay "1" gives a 5000 ms pause on the prize ladder before _timer3_tick
                 // decides what follows.
-                _timer3.Interval = (int)((var_delay == "" ? 0 : System.Double.Parse(var_delay, (System.IFormatProvider)cul)) * 5000);
+                _timer3.Interval = (int)((var_delay == "" ? 0 : System.Double.Parse(var_delay, cul)) * 5000);
                 _timer3.Enabled = System.Boolean.Parse("true".ToLower(cul));
                 _imagebutton14.ForeColor = Color.FromArgb(0, 0, 0);
                 _imagebutton15.ForeColor = Color.FromArgb(0, 0, 0);
@@ -2153,14 +2153,14 @@ namespace Dbasic
                         }
                     }
 
-                    _imagebutton13.Text = "Spravná odpověď!" + '\n'.ToString((System.IFormatProvider)cul) + '\r'.ToString((System.IFormatProvider)cul) + "Získáváte " + var_kc + " Kč";
+                    _imagebutton13.Text = "Spravná odpověď!" + '\n'.ToString(cul) + '\r'.ToString(cul) + "Získáváte " + var_kc + " Kč";
                 }
 
                 soundChoice = "0";
                 if (CompareEqual(var_vyhra, "0"))
                 {
                     // Next(1,6) yields 1..5, so case "6" is never reached.
-                    soundChoice = rnd.Next(1, 6).ToString((System.IFormatProvider)cul);
+                    soundChoice = rnd.Next(1, 6).ToString(cul);
                     switch (soundChoice)
                     {
                         case "1":
@@ -2208,7 +2208,7 @@ namespace Dbasic
                         }
                     }
 
-                    _imagebutton13.Text = "Toto je špatná odpověd...." + '\n'.ToString((System.IFormatProvider)cul) + '\r'.ToString((System.IFormatProvider)cul) + "Spravně bylo: " + correctText + "...";
+                    _imagebutton13.Text = "Toto je špatná odpověd...." + '\n'.ToString(cul) + '\r'.ToString(cul) + "Spravně bylo: " + correctText + "...";
                 }
 
                 return "";
@@ -2262,17 +2262,17 @@ namespace Dbasic
                 // top is 60..89. Each later share is drawn below what is left, e.g. top 70 leaves
                 // 30, second 1..24, so the four shares never exceed 100; with top 89 the remainder
                 // for third and fourth can be small enough that Next throws when min exceeds max.
-                top = rnd.Next(60, 90).ToString((System.IFormatProvider)cul);
-                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                second = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 5)).ToString((System.IFormatProvider)cul);
-                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul)) - (second == "" ? 0 : System.Double.Parse(second, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                third = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 2)).ToString((System.IFormatProvider)cul);
-                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, (System.IFormatProvider)cul)) - (second == "" ? 0 : System.Double.Parse(second, (System.IFormatProvider)cul)) - (third == "" ? 0 : System.Double.Parse(third, (System.IFormatProvider)cul))).ToString((System.IFormatProvider)cul);
-                fourth = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, (System.IFormatProvider)cul)) - 1)).ToString((System.IFormatProvider)cul);
+                top = rnd.Next(60, 90).ToString(cul);
+                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, cul))).ToString(cul);
+                second = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, cul)) - 5)).ToString(cul);
+                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, cul)) - (second == "" ? 0 : System.Double.Parse(second, cul))).ToString(cul);
+                third = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, cul)) - 2)).ToString(cul);
+                rest = (100 - (top == "" ? 0 : System.Double.Parse(top, cul)) - (second == "" ? 0 : System.Double.Parse(second, cul)) - (third == "" ? 0 : System.Double.Parse(third, cul))).ToString(cul);
+                fourth = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, cul)) - 1)).ToString(cul);
                 layout = "0";
                 // Next(1,10) yields 1..9; 1..6 put the top share on the correct button, 7..9
                 // mostly elsewhere.
-                layout = rnd.Next(1, 10).ToString((System.IFormatProvider)cul);
+                layout = rnd.Next(1, 10).ToString(cul);
                 switch (layout)
                 {
                     case "1":
