@@ -374,7 +374,6 @@ namespace Dbasic
                 _zvuktimer.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 _timer2.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 Other.Sound(Path.Combine(b4pdir, "5050.wav"));
-                choice = "0";
                 // Next(1,10) yields 1..9, so case "10" is never reached; each third of the range
                 // picks which two wrong buttons to blank.
                 choice = rnd.Next(1, 10).ToString(cul);
@@ -571,7 +570,6 @@ namespace Dbasic
                 _imagebutton9.Visible = System.Boolean.Parse("true".ToLower(cul));
                 _imagebutton10.Visible = System.Boolean.Parse("true".ToLower(cul));
                 _imagebutton11.Visible = System.Boolean.Parse("true".ToLower(cul));
-                choice = "0";
                 // Next(1,10) yields 1..9: values 1..6 (two thirds) give the right answer, 7..9
                 // point the friend at a wrong one.
                 choice = rnd.Next(1, 10).ToString(cul);
@@ -1063,7 +1061,6 @@ namespace Dbasic
                 // Names longer than 15 characters are cut to the first 15 (indices 0..14).
                 if (_textbox2.Text.Length > 15)
                 {
-                    character = "";
                     var_name = "";
                     charIndex = "0";
                     double position = System.Double.Parse(charIndex, cul);
@@ -1088,9 +1085,6 @@ namespace Dbasic
                 _imagebutton34.Visible = System.Boolean.Parse("false".ToLower(cul));
                 _imagebutton33.Visible = System.Boolean.Parse("false".ToLower(cul));
                 _textbox2.Visible = System.Boolean.Parse("false".ToLower(cul));
-                scores = "";
-                readResult = "";
-                lineText = "";
                 // Reads the whole list back for display; every line, including the final empty one
                 // at end of file, is prefixed with CR LF.
                 htStreams.Add("cn1", new CStreamReader(System.IO.Path.Combine(b4pdir, "Hiscore.ami"), System.Text.Encoding.UTF8));
@@ -1148,7 +1142,6 @@ namespace Dbasic
             string choice = "";
             try
             {
-                choice = "0";
                 // Runs every 100 ms while the call lasts, hiding one random button to make the
                 // answers flicker; Next(1,5) yields 1..4.
                 choice = rnd.Next(1, 5).ToString(cul);
@@ -1267,7 +1260,6 @@ namespace Dbasic
             try
             {
                 _image2.MyBitmap = Other.GetBitmapFromString("i1.jpg");
-                lineBreak = "";
                 lineBreak = '\n'.ToString(cul) + '\r'.ToString(cul);
                 this.Other.Sound(System.IO.Path.Combine(b4pdir, "intro.wav"));
                 _label2.Text = "Milionář VGA verze" + lineBreak + "(C)2009 Martin Evletro" + lineBreak + "Windows Mobile Downloads" + lineBreak + "www.quizgames.example" + lineBreak + "author@mail.example" + lineBreak + "V 1.0.0";
@@ -1367,7 +1359,6 @@ namespace Dbasic
             try
             {
                 _zvukmenu.Enabled = System.Boolean.Parse("false".ToLower(cul));
-                sound = "0";
                 // Next(1,5) yields 1..4, so "lights2.wav" plays only for 4 and case "5" never
                 // fires.
                 sound = rnd.Next(1, 5).ToString(cul);
@@ -1498,7 +1489,6 @@ namespace Dbasic
                 }
 
                 htStreams.Add("con", new CStreamReader(System.IO.Path.Combine(b4pdir, questionFile), System.Text.Encoding.UTF8));
-                questionNumber = "0";
                 // Random.Next's upper bound is exclusive, so with 179 easy questions this picks
                 // 1..178 and the last record in the file is never chosen.
                 questionNumber = rnd.Next(1, (int)(questionCount == "" ? 0 : System.Double.Parse(questionCount, cul))).ToString(cul);
@@ -1553,7 +1543,6 @@ namespace Dbasic
                     System.GC.Collect();
                 }
 
-                questionLength = "0";
                 fontSize = "14";
                 questionLength = var_otazka.Length.ToString(cul);
                 // Text of exactly 120 characters matches neither range and keeps size 14.
@@ -1568,10 +1557,8 @@ namespace Dbasic
                 }
 
                 _label1.Font = new System.Drawing.Font(_label1.Font.Name, (float)(fontSize == "" ? 0 : System.Double.Parse(fontSize, cul)), _label1.Font.Style);
-                shuffle = "0";
                 // Next(1,4) yields 1..3, so the fourth ordering ("4") is never chosen.
                 shuffle = rnd.Next(1, 4).ToString(cul);
-                correctIndex = "0";
                 // correctIndex starts at 1 (slot a) and is offset to the slot where the correct
                 // answer lands; e.g. in ordering "2" (d,c,b,a) a correct "a" gives 1+3=4, so
                 // var_spravne becomes "d".
@@ -1835,9 +1822,6 @@ namespace Dbasic
                     }
                 }
 
-                scores = "";
-                readResult = "";
-                lineText = "";
                 htStreams.Add("cn1", new CStreamReader(System.IO.Path.Combine(b4pdir, "Hiscore.ami"), System.Text.Encoding.UTF8));
                 while (true)
                 {
@@ -2156,7 +2140,6 @@ namespace Dbasic
                     _imagebutton13.Text = "Spravná odpověď!" + '\n'.ToString(cul) + '\r'.ToString(cul) + "Získáváte " + var_kc + " Kč";
                 }
 
-                soundChoice = "0";
                 if (CompareEqual(var_vyhra, "0"))
                 {
                     // Next(1,6) yields 1..5, so case "6" is never reached.
@@ -2254,11 +2237,6 @@ namespace Dbasic
                 _zvuktimer.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 _timer2.Enabled = System.Boolean.Parse("false".ToLower(cul));
                 this.Other.Sound(System.IO.Path.Combine(b4pdir, "5050.wav"));
-                top = "0";
-                second = "0";
-                third = "0";
-                fourth = "0";
-                rest = "0";
                 // top is 60..89. Each later share is drawn below what is left, e.g. top 70 leaves
                 // 30, second 1..24, so the four shares never exceed 100; with top 89 the remainder
                 // for third and fourth can be small enough that Next throws when min exceeds max.
@@ -2269,7 +2247,6 @@ namespace Dbasic
                 third = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, cul)) - 2)).ToString(cul);
                 rest = (100 - (top == "" ? 0 : System.Double.Parse(top, cul)) - (second == "" ? 0 : System.Double.Parse(second, cul)) - (third == "" ? 0 : System.Double.Parse(third, cul))).ToString(cul);
                 fourth = rnd.Next(1, (int)((rest == "" ? 0 : System.Double.Parse(rest, cul)) - 1)).ToString(cul);
-                layout = "0";
                 // Next(1,10) yields 1..9; 1..6 put the top share on the correct button, 7..9
                 // mostly elsewhere.
                 layout = rnd.Next(1, 10).ToString(cul);
