@@ -1098,7 +1098,7 @@ namespace Dbasic
                         lineText = "";
                     }
 
-                    scores = scores + '\r'.ToString(cul) + '\n'.ToString(cul) + lineText;
+                    scores = scores + "\r\n" + lineText;
                     if (CompareEqual(readResult, "@eof@"))
                     {
                         break;
@@ -1260,7 +1260,7 @@ namespace Dbasic
             try
             {
                 _image2.MyBitmap = Other.GetBitmapFromString("i1.jpg");
-                lineBreak = '\n'.ToString(cul) + '\r'.ToString(cul);
+                lineBreak = "\n\r";
                 this.Other.Sound(System.IO.Path.Combine(b4pdir, "intro.wav"));
                 _label2.Text = "Milionář VGA verze" + lineBreak + "(C)2009 Martin Evletro" + lineBreak + "Windows Mobile Downloads" + lineBreak + "www.quizgames.example" + lineBreak + "author@mail.example" + lineBreak + "V 1.0.0";
                 return "";
@@ -1833,7 +1833,7 @@ namespace Dbasic
                         lineText = "";
                     }
 
-                    scores = scores + '\r'.ToString(cul) + '\n'.ToString(cul) + lineText;
+                    scores = scores + "\r\n" + lineText;
                     if (CompareEqual(readResult, "@eof@"))
                     {
                         break;
@@ -2137,7 +2137,7 @@ namespace Dbasic
                         }
                     }
 
-                    _imagebutton13.Text = "Spravná odpověď!" + '\n'.ToString(cul) + '\r'.ToString(cul) + "Získáváte " + var_kc + " Kč";
+                    _imagebutton13.Text = "Spravná odpověď!\n\rZískáváte " + var_kc + " Kč";
                 }
 
                 if (CompareEqual(var_vyhra, "0"))
@@ -2191,7 +2191,7 @@ namespace Dbasic
                         }
                     }
 
-                    _imagebutton13.Text = "Toto je špatná odpověd...." + '\n'.ToString(cul) + '\r'.ToString(cul) + "Spravně bylo: " + correctText + "...";
+                    _imagebutton13.Text = "Toto je špatná odpověd....\n\rSpravně bylo: " + correctText + "...";
                 }
 
                 return "";
